@@ -892,8 +892,7 @@ namespace main
 		/// <summary>
 		/// The two SAVE slots keep their names at 2 and 3 and their money at 4 and 5. The two AUTO
 		/// slots keep names at 6 and 7 and money at 8 and 9. A slot's name and money fields are
-		/// therefore not adjacent, and the gap between them differs from the SAVE layout only by
-		/// position, not by a fixed offset per slot.
+		/// therefore not adjacent: in every slot the money field is two past the name field.
 		/// </summary>
 		public const int SYSSAVES_HIGHSCORE_NAME = 0;
 		public const int SYSSAVES_MONEY_HIGHSCORE_NAME = 1;
